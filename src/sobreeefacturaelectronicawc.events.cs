@@ -271,89 +271,25 @@ namespace GeneXus.Programs {
 
       protected void sendrow_122( )
       {
-         /* Control names of the row being sent */
-         edtavUpdate_Internalname = sPrefix+"vUPDATE_"+sGXsfl_12_idx;
-         edtavDelete_Internalname = sPrefix+"vDELETE_"+sGXsfl_12_idx;
-         edtEmpresaId_Internalname = sPrefix+"EMPRESAID_"+sGXsfl_12_idx;
-         edtFEFechaAlta_Internalname = sPrefix+"FEFECHAALTA_"+sGXsfl_12_idx;
-         edtFECabId_Internalname = sPrefix+"FECABID_"+sGXsfl_12_idx;
-         cmbFEIDDocTipoCFE_Internalname = sPrefix+"FEIDDOCTIPOCFE_"+sGXsfl_12_idx;
-         edtFEIDDocSerie_Internalname = sPrefix+"FEIDDOCSERIE_"+sGXsfl_12_idx;
-         edtFEIDDocNro_Internalname = sPrefix+"FEIDDOCNRO_"+sGXsfl_12_idx;
-         edtFEIDDocFchEmis_Internalname = sPrefix+"FEIDDOCFCHEMIS_"+sGXsfl_12_idx;
-         edtFEIDDocMntBruto_Internalname = sPrefix+"FEIDDOCMNTBRUTO_"+sGXsfl_12_idx;
-         cmbFEIDDocFmaPago_Internalname = sPrefix+"FEIDDOCFMAPAGO_"+sGXsfl_12_idx;
-         edtFEIDDocFchVenc_Internalname = sPrefix+"FEIDDOCFCHVENC_"+sGXsfl_12_idx;
-         cmbFERECTipoDocRecep_Internalname = sPrefix+"FERECTIPODOCRECEP_"+sGXsfl_12_idx;
-         edtFERECCodPaisRecep_Internalname = sPrefix+"FERECCODPAISRECEP_"+sGXsfl_12_idx;
-         edtFERECDocRecep_Internalname = sPrefix+"FERECDOCRECEP_"+sGXsfl_12_idx;
-         edtFERECRznSocRecep_Internalname = sPrefix+"FERECRZNSOCRECEP_"+sGXsfl_12_idx;
-         edtFETOTMntPagar_Internalname = sPrefix+"FETOTMNTPAGAR_"+sGXsfl_12_idx;
-         cmbFECabEstadoFactura_Internalname = sPrefix+"FECABESTADOFACTURA_"+sGXsfl_12_idx;
-         edtFECabAptaResumen_Internalname = sPrefix+"FECABAPTARESUMEN_"+sGXsfl_12_idx;
-         edtFECabSuperaTope_Internalname = sPrefix+"FECABSUPERATOPE_"+sGXsfl_12_idx;
-         edtFEError_Internalname = sPrefix+"FEERROR_"+sGXsfl_12_idx;
-         edtFECorreoReceptor_Internalname = sPrefix+"FECORREORECEPTOR_"+sGXsfl_12_idx;
-         edtFEHash_Internalname = sPrefix+"FEHASH_"+sGXsfl_12_idx;
-         cmbFEEstadoEntreEmpresas_Internalname = sPrefix+"FEESTADOENTREEMPRESAS_"+sGXsfl_12_idx;
-         edtSobreEEId_Internalname = sPrefix+"SOBREEEID_"+sGXsfl_12_idx;
-         edtFEQRLink_Internalname = sPrefix+"FEQRLINK_"+sGXsfl_12_idx;
-         edtFERECPaisRecep_Internalname = sPrefix+"FERECPAISRECEP_"+sGXsfl_12_idx;
-         edtFERECLugarDestEnt_Internalname = sPrefix+"FERECLUGARDESTENT_"+sGXsfl_12_idx;
-         edtFERECCompraId_Internalname = sPrefix+"FERECCOMPRAID_"+sGXsfl_12_idx;
-         edtFEFacturaEsExterna_Internalname = sPrefix+"FEFACTURAESEXTERNA_"+sGXsfl_12_idx;
-         edtFEIDDocClauVenta_Internalname = sPrefix+"FEIDDOCCLAUVENTA_"+sGXsfl_12_idx;
-         edtFEIDDocModVenta_Internalname = sPrefix+"FEIDDOCMODVENTA_"+sGXsfl_12_idx;
-         edtFEIDDocViaTransp_Internalname = sPrefix+"FEIDDOCVIATRANSP_"+sGXsfl_12_idx;
-         edtFEQRImage_Internalname = sPrefix+"FEQRIMAGE_"+sGXsfl_12_idx;
-         edtFEQRImageName_Internalname = sPrefix+"FEQRIMAGENAME_"+sGXsfl_12_idx;
-         edtFEQRImageType_Internalname = sPrefix+"FEQRIMAGETYPE_"+sGXsfl_12_idx;
-         edtFEFacturaIdUnico_Internalname = sPrefix+"FEFACTURAIDUNICO_"+sGXsfl_12_idx;
-         edtFEFacturaSincronizada_Internalname = sPrefix+"FEFACTURASINCRONIZADA_"+sGXsfl_12_idx;
-         edtFENroOrdId_Internalname = sPrefix+"FENROORDID_"+sGXsfl_12_idx;
-         edtFENroOrdIdEE_Internalname = sPrefix+"FENROORDIDEE_"+sGXsfl_12_idx;
-         edtFEFinInterfase_Internalname = sPrefix+"FEFININTERFASE_"+sGXsfl_12_idx;
-         edtFEIDUnico_Internalname = sPrefix+"FEIDUNICO_"+sGXsfl_12_idx;
-         chkFERespuestaConfirmada_Internalname = sPrefix+"FERESPUESTACONFIRMADA_"+sGXsfl_12_idx;
-         edtFECFRucEmisor_Internalname = sPrefix+"FECFRUCEMISOR_"+sGXsfl_12_idx;
-         edtFECFTipoDocMdte_Internalname = sPrefix+"FECFTIPODOCMDTE_"+sGXsfl_12_idx;
-         edtFECFPais_Internalname = sPrefix+"FECFPAIS_"+sGXsfl_12_idx;
-         edtFECFDocMdte_Internalname = sPrefix+"FECFDOCMDTE_"+sGXsfl_12_idx;
-         edtFECFNombreMdte_Internalname = sPrefix+"FECFNOMBREMDTE_"+sGXsfl_12_idx;
-         edtFEPDF_Internalname = sPrefix+"FEPDF_"+sGXsfl_12_idx;
-         edtFEPDFName_Internalname = sPrefix+"FEPDFNAME_"+sGXsfl_12_idx;
-         edtFEPDFType_Internalname = sPrefix+"FEPDFTYPE_"+sGXsfl_12_idx;
-         edtFEIDDocInfoAdicionalDoc_Internalname = sPrefix+"FEIDDOCINFOADICIONALDOC_"+sGXsfl_12_idx;
-         edtFEEMIInfoAdicionalEmisor_Internalname = sPrefix+"FEEMIINFOADICIONALEMISOR_"+sGXsfl_12_idx;
-         edtFETOTMntTotCredFisc_Internalname = sPrefix+"FETOTMNTTOTCREDFISC_"+sGXsfl_12_idx;
-         edtFECorreoReceptorPDF_Internalname = sPrefix+"FECORREORECEPTORPDF_"+sGXsfl_12_idx;
-         chkFECorreoReceptorPDFEnviado_Internalname = sPrefix+"FECORREORECEPTORPDFENVIADO_"+sGXsfl_12_idx;
-         edtFECorreoReceptorMailMensajeID_Internalname = sPrefix+"FECORREORECEPTORMAILMENSAJEID_"+sGXsfl_12_idx;
-         edtFEFacturaSincornizadaInstalaci_Internalname = sPrefix+"FEFACTURASINCORNIZADAINSTALACI_"+sGXsfl_12_idx;
-         chkFECompSolucionado_Internalname = sPrefix+"FECOMPSOLUCIONADO_"+sGXsfl_12_idx;
-         edtFEIDDocOriginalTipoCFE_Internalname = sPrefix+"FEIDDOCORIGINALTIPOCFE_"+sGXsfl_12_idx;
-         edtFEIDDocOriginalSerie_Internalname = sPrefix+"FEIDDOCORIGINALSERIE_"+sGXsfl_12_idx;
-         edtFEIDDocOriginalNro_Internalname = sPrefix+"FEIDDOCORIGINALNRO_"+sGXsfl_12_idx;
-         edtFECARUCEmisor_Internalname = sPrefix+"FECARUCEMISOR_"+sGXsfl_12_idx;
-         edtFECATipoDocMdte_Internalname = sPrefix+"FECATIPODOCMDTE_"+sGXsfl_12_idx;
-         edtFECAPais_Internalname = sPrefix+"FECAPAIS_"+sGXsfl_12_idx;
-         edtFECADocMdte_Internalname = sPrefix+"FECADOCMDTE_"+sGXsfl_12_idx;
-         edtFECANombreMdte_Internalname = sPrefix+"FECANOMBREMDTE_"+sGXsfl_12_idx;
-         edtFECAEncriptada_Internalname = sPrefix+"FECAENCRIPTADA_"+sGXsfl_12_idx;
-         edtFECertificadoThumbPrint_Internalname = sPrefix+"FECERTIFICADOTHUMBPRINT_"+sGXsfl_12_idx;
-         chkFEFacturaEnUso_Internalname = sPrefix+"FEFACTURAENUSO_"+sGXsfl_12_idx;
-         edtFEIDDOCIndIVAalDiaType_Internalname = sPrefix+"FEIDDOCINDIVAALDIATYPE_"+sGXsfl_12_idx;
-         edtFEIDDOCSecProf_Internalname = sPrefix+"FEIDDOCSECPROF_"+sGXsfl_12_idx;
-         edtFEIDDOCIndPagCta3ros_Internalname = sPrefix+"FEIDDOCINDPAGCTA3ROS_"+sGXsfl_12_idx;
-         edtFEIDDOCIndCobPropia_Internalname = sPrefix+"FEIDDOCINDCOBPROPIA_"+sGXsfl_12_idx;
-         edtFEIDDOCIndPropiedadType_Internalname = sPrefix+"FEIDDOCINDPROPIEDADTYPE_"+sGXsfl_12_idx;
-         edtFEIDDOCTipoDocProp_Internalname = sPrefix+"FEIDDOCTIPODOCPROP_"+sGXsfl_12_idx;
-         edtFEIDDOCCodPaisProp_Internalname = sPrefix+"FEIDDOCCODPAISPROP_"+sGXsfl_12_idx;
-         edtFEIDDOCDocProp_Internalname = sPrefix+"FEIDDOCDOCPROP_"+sGXsfl_12_idx;
-         edtFEIDDOCDocPropExt_Internalname = sPrefix+"FEIDDOCDOCPROPEXT_"+sGXsfl_12_idx;
-         edtFEIDDOCRznSocType_Internalname = sPrefix+"FEIDDOCRZNSOCTYPE_"+sGXsfl_12_idx;
-         edtFECAEEspecial_Internalname = sPrefix+"FECAEESPECIAL_"+sGXsfl_12_idx;
-         edtFECAECausalCAEEsp_Internalname = sPrefix+"FECAECAUSALCAEESP_"+sGXsfl_12_idx;
+         /* The row's blob files take the row's file names and types */
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A314FEQRImage)) )
+         {
+            gxblobfileaux.Source = A314FEQRImage;
+            gxblobfileaux.Rename(edtFEQRImage_Filename+"."+edtFEQRImage_Filetype);
+            if ( gxblobfileaux.ErrCode == 0 )
+            {
+               A314FEQRImage = gxblobfileaux.GetURI();
+            }
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A420FEPDF)) )
+         {
+            gxblobfileaux.Source = A420FEPDF;
+            gxblobfileaux.Rename(edtFEPDF_Filename+"."+edtFEPDF_Filetype);
+            if ( gxblobfileaux.ErrCode == 0 )
+            {
+               A420FEPDF = gxblobfileaux.GetURI();
+            }
+         }
          GridRow.AddColumnProperties("bitmap", edtavUpdate_Internalname, (String.IsNullOrEmpty(StringUtil.RTrim( AV13Update)) ? AV18Update_GXI : AV13Update), null, edtavUpdate_Link, edtavUpdate_Tooltiptext);
          GridRow.AddColumnProperties("bitmap", edtavDelete_Internalname, (String.IsNullOrEmpty(StringUtil.RTrim( AV14Delete)) ? AV19Delete_GXI : AV14Delete), null, edtavDelete_Link, edtavDelete_Tooltiptext);
          GridRow.AddColumnProperties("edit", edtEmpresaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1EmpresaId), 18, 0, ",", "")));
@@ -531,6 +467,89 @@ namespace GeneXus.Programs {
             sendrow_122( ) ;
             nGXsfl_12_idx = (short)(nGXsfl_12_idx+1);
             sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_12_idx), 4, 0), 4, "0");
+            /* Control names of the next row */
+            edtavUpdate_Internalname = sPrefix+"vUPDATE_"+sGXsfl_12_idx;
+            edtavDelete_Internalname = sPrefix+"vDELETE_"+sGXsfl_12_idx;
+            edtEmpresaId_Internalname = sPrefix+"EMPRESAID_"+sGXsfl_12_idx;
+            edtFEFechaAlta_Internalname = sPrefix+"FEFECHAALTA_"+sGXsfl_12_idx;
+            edtFECabId_Internalname = sPrefix+"FECABID_"+sGXsfl_12_idx;
+            cmbFEIDDocTipoCFE_Internalname = sPrefix+"FEIDDOCTIPOCFE_"+sGXsfl_12_idx;
+            edtFEIDDocSerie_Internalname = sPrefix+"FEIDDOCSERIE_"+sGXsfl_12_idx;
+            edtFEIDDocNro_Internalname = sPrefix+"FEIDDOCNRO_"+sGXsfl_12_idx;
+            edtFEIDDocFchEmis_Internalname = sPrefix+"FEIDDOCFCHEMIS_"+sGXsfl_12_idx;
+            edtFEIDDocMntBruto_Internalname = sPrefix+"FEIDDOCMNTBRUTO_"+sGXsfl_12_idx;
+            cmbFEIDDocFmaPago_Internalname = sPrefix+"FEIDDOCFMAPAGO_"+sGXsfl_12_idx;
+            edtFEIDDocFchVenc_Internalname = sPrefix+"FEIDDOCFCHVENC_"+sGXsfl_12_idx;
+            cmbFERECTipoDocRecep_Internalname = sPrefix+"FERECTIPODOCRECEP_"+sGXsfl_12_idx;
+            edtFERECCodPaisRecep_Internalname = sPrefix+"FERECCODPAISRECEP_"+sGXsfl_12_idx;
+            edtFERECDocRecep_Internalname = sPrefix+"FERECDOCRECEP_"+sGXsfl_12_idx;
+            edtFERECRznSocRecep_Internalname = sPrefix+"FERECRZNSOCRECEP_"+sGXsfl_12_idx;
+            edtFETOTMntPagar_Internalname = sPrefix+"FETOTMNTPAGAR_"+sGXsfl_12_idx;
+            cmbFECabEstadoFactura_Internalname = sPrefix+"FECABESTADOFACTURA_"+sGXsfl_12_idx;
+            edtFECabAptaResumen_Internalname = sPrefix+"FECABAPTARESUMEN_"+sGXsfl_12_idx;
+            edtFECabSuperaTope_Internalname = sPrefix+"FECABSUPERATOPE_"+sGXsfl_12_idx;
+            edtFEError_Internalname = sPrefix+"FEERROR_"+sGXsfl_12_idx;
+            edtFECorreoReceptor_Internalname = sPrefix+"FECORREORECEPTOR_"+sGXsfl_12_idx;
+            edtFEHash_Internalname = sPrefix+"FEHASH_"+sGXsfl_12_idx;
+            cmbFEEstadoEntreEmpresas_Internalname = sPrefix+"FEESTADOENTREEMPRESAS_"+sGXsfl_12_idx;
+            edtSobreEEId_Internalname = sPrefix+"SOBREEEID_"+sGXsfl_12_idx;
+            edtFEQRLink_Internalname = sPrefix+"FEQRLINK_"+sGXsfl_12_idx;
+            edtFERECPaisRecep_Internalname = sPrefix+"FERECPAISRECEP_"+sGXsfl_12_idx;
+            edtFERECLugarDestEnt_Internalname = sPrefix+"FERECLUGARDESTENT_"+sGXsfl_12_idx;
+            edtFERECCompraId_Internalname = sPrefix+"FERECCOMPRAID_"+sGXsfl_12_idx;
+            edtFEFacturaEsExterna_Internalname = sPrefix+"FEFACTURAESEXTERNA_"+sGXsfl_12_idx;
+            edtFEIDDocClauVenta_Internalname = sPrefix+"FEIDDOCCLAUVENTA_"+sGXsfl_12_idx;
+            edtFEIDDocModVenta_Internalname = sPrefix+"FEIDDOCMODVENTA_"+sGXsfl_12_idx;
+            edtFEIDDocViaTransp_Internalname = sPrefix+"FEIDDOCVIATRANSP_"+sGXsfl_12_idx;
+            edtFEQRImage_Internalname = sPrefix+"FEQRIMAGE_"+sGXsfl_12_idx;
+            edtFEQRImageName_Internalname = sPrefix+"FEQRIMAGENAME_"+sGXsfl_12_idx;
+            edtFEQRImageType_Internalname = sPrefix+"FEQRIMAGETYPE_"+sGXsfl_12_idx;
+            edtFEFacturaIdUnico_Internalname = sPrefix+"FEFACTURAIDUNICO_"+sGXsfl_12_idx;
+            edtFEFacturaSincronizada_Internalname = sPrefix+"FEFACTURASINCRONIZADA_"+sGXsfl_12_idx;
+            edtFENroOrdId_Internalname = sPrefix+"FENROORDID_"+sGXsfl_12_idx;
+            edtFENroOrdIdEE_Internalname = sPrefix+"FENROORDIDEE_"+sGXsfl_12_idx;
+            edtFEFinInterfase_Internalname = sPrefix+"FEFININTERFASE_"+sGXsfl_12_idx;
+            edtFEIDUnico_Internalname = sPrefix+"FEIDUNICO_"+sGXsfl_12_idx;
+            chkFERespuestaConfirmada_Internalname = sPrefix+"FERESPUESTACONFIRMADA_"+sGXsfl_12_idx;
+            edtFECFRucEmisor_Internalname = sPrefix+"FECFRUCEMISOR_"+sGXsfl_12_idx;
+            edtFECFTipoDocMdte_Internalname = sPrefix+"FECFTIPODOCMDTE_"+sGXsfl_12_idx;
+            edtFECFPais_Internalname = sPrefix+"FECFPAIS_"+sGXsfl_12_idx;
+            edtFECFDocMdte_Internalname = sPrefix+"FECFDOCMDTE_"+sGXsfl_12_idx;
+            edtFECFNombreMdte_Internalname = sPrefix+"FECFNOMBREMDTE_"+sGXsfl_12_idx;
+            edtFEPDF_Internalname = sPrefix+"FEPDF_"+sGXsfl_12_idx;
+            edtFEPDFName_Internalname = sPrefix+"FEPDFNAME_"+sGXsfl_12_idx;
+            edtFEPDFType_Internalname = sPrefix+"FEPDFTYPE_"+sGXsfl_12_idx;
+            edtFEIDDocInfoAdicionalDoc_Internalname = sPrefix+"FEIDDOCINFOADICIONALDOC_"+sGXsfl_12_idx;
+            edtFEEMIInfoAdicionalEmisor_Internalname = sPrefix+"FEEMIINFOADICIONALEMISOR_"+sGXsfl_12_idx;
+            edtFETOTMntTotCredFisc_Internalname = sPrefix+"FETOTMNTTOTCREDFISC_"+sGXsfl_12_idx;
+            edtFECorreoReceptorPDF_Internalname = sPrefix+"FECORREORECEPTORPDF_"+sGXsfl_12_idx;
+            chkFECorreoReceptorPDFEnviado_Internalname = sPrefix+"FECORREORECEPTORPDFENVIADO_"+sGXsfl_12_idx;
+            edtFECorreoReceptorMailMensajeID_Internalname = sPrefix+"FECORREORECEPTORMAILMENSAJEID_"+sGXsfl_12_idx;
+            edtFEFacturaSincornizadaInstalaci_Internalname = sPrefix+"FEFACTURASINCORNIZADAINSTALACI_"+sGXsfl_12_idx;
+            chkFECompSolucionado_Internalname = sPrefix+"FECOMPSOLUCIONADO_"+sGXsfl_12_idx;
+            edtFEIDDocOriginalTipoCFE_Internalname = sPrefix+"FEIDDOCORIGINALTIPOCFE_"+sGXsfl_12_idx;
+            edtFEIDDocOriginalSerie_Internalname = sPrefix+"FEIDDOCORIGINALSERIE_"+sGXsfl_12_idx;
+            edtFEIDDocOriginalNro_Internalname = sPrefix+"FEIDDOCORIGINALNRO_"+sGXsfl_12_idx;
+            edtFECARUCEmisor_Internalname = sPrefix+"FECARUCEMISOR_"+sGXsfl_12_idx;
+            edtFECATipoDocMdte_Internalname = sPrefix+"FECATIPODOCMDTE_"+sGXsfl_12_idx;
+            edtFECAPais_Internalname = sPrefix+"FECAPAIS_"+sGXsfl_12_idx;
+            edtFECADocMdte_Internalname = sPrefix+"FECADOCMDTE_"+sGXsfl_12_idx;
+            edtFECANombreMdte_Internalname = sPrefix+"FECANOMBREMDTE_"+sGXsfl_12_idx;
+            edtFECAEncriptada_Internalname = sPrefix+"FECAENCRIPTADA_"+sGXsfl_12_idx;
+            edtFECertificadoThumbPrint_Internalname = sPrefix+"FECERTIFICADOTHUMBPRINT_"+sGXsfl_12_idx;
+            chkFEFacturaEnUso_Internalname = sPrefix+"FEFACTURAENUSO_"+sGXsfl_12_idx;
+            edtFEIDDOCIndIVAalDiaType_Internalname = sPrefix+"FEIDDOCINDIVAALDIATYPE_"+sGXsfl_12_idx;
+            edtFEIDDOCSecProf_Internalname = sPrefix+"FEIDDOCSECPROF_"+sGXsfl_12_idx;
+            edtFEIDDOCIndPagCta3ros_Internalname = sPrefix+"FEIDDOCINDPAGCTA3ROS_"+sGXsfl_12_idx;
+            edtFEIDDOCIndCobPropia_Internalname = sPrefix+"FEIDDOCINDCOBPROPIA_"+sGXsfl_12_idx;
+            edtFEIDDOCIndPropiedadType_Internalname = sPrefix+"FEIDDOCINDPROPIEDADTYPE_"+sGXsfl_12_idx;
+            edtFEIDDOCTipoDocProp_Internalname = sPrefix+"FEIDDOCTIPODOCPROP_"+sGXsfl_12_idx;
+            edtFEIDDOCCodPaisProp_Internalname = sPrefix+"FEIDDOCCODPAISPROP_"+sGXsfl_12_idx;
+            edtFEIDDOCDocProp_Internalname = sPrefix+"FEIDDOCDOCPROP_"+sGXsfl_12_idx;
+            edtFEIDDOCDocPropExt_Internalname = sPrefix+"FEIDDOCDOCPROPEXT_"+sGXsfl_12_idx;
+            edtFEIDDOCRznSocType_Internalname = sPrefix+"FEIDDOCRZNSOCTYPE_"+sGXsfl_12_idx;
+            edtFECAEEspecial_Internalname = sPrefix+"FECAEESPECIAL_"+sGXsfl_12_idx;
+            edtFECAECausalCAEEsp_Internalname = sPrefix+"FECAECAUSALCAEESP_"+sGXsfl_12_idx;
          }
          GRID_nCurrentRecord = (long)(GRID_nCurrentRecord+1);
       }

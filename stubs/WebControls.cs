@@ -43,7 +43,7 @@ namespace GeneXus.WebControls
       public string getValidValue( string value) =>
          items.Any(i => i.Key == value) ? value : (items.Count > 0 ? items[0].Key : value);
 
-      public string getDescription( string value) => items.FirstOrDefault(i => i.Key == value).Value ?? value;
+      public string getDescription( string value) => items.FirstOrDefault(i => i.Key == value).Value ?? "";
    }
 
    public class GXCheckbox

@@ -19,27 +19,35 @@ namespace GeneXus.Programs {
          long empresaId = (long)(NumberUtil.Val( pars[0], "."));
          long sobreEEId = (long)(NumberUtil.Val( pars.Length > 1 ? pars[1] : "", "."));
          IGxContext context = new GxContext( );
-         sobreeefacturaelectronicawc component = new sobreeefacturaelectronicawc( context);
-         component.ComponentInit( );
-         component.componentprepare( new Object[] {ComponentPrefix, "", empresaId, sobreEEId});
-         if ( http.Request.HttpMethod == "POST" )
+         try
          {
-            string eventName = http.Request.Form["_EventName"] ?? "";
-            if ( eventName.StartsWith(ComponentPrefix) )
+            sobreeefacturaelectronicawc component = new sobreeefacturaelectronicawc( context);
+            component.ComponentInit( );
+            component.componentprepare( new Object[] {ComponentPrefix, "", empresaId, sobreEEId});
+            if ( http.Request.HttpMethod == "POST" )
             {
-               component.componentprocess( ComponentPrefix, "", eventName.Substring(ComponentPrefix.Length));
+               string eventName = http.Request.Form["_EventName"] ?? "";
+               if ( eventName.StartsWith(ComponentPrefix) )
+               {
+                  component.componentprocess( ComponentPrefix, "", eventName.Substring(ComponentPrefix.Length));
+               }
+               if ( ! String.IsNullOrEmpty(context.wjLoc) )
+               {
+                  http.Response.Redirect( context.wjLoc, false);
+                  return;
+               }
             }
-            if ( ! String.IsNullOrEmpty(context.wjLoc) )
-            {
-               http.Response.Redirect( context.wjLoc, false);
-               return;
-            }
+            http.Response.Write( "<!DOCTYPE html>\n<html>\n<head><meta charset=\"utf-8\"/><title>Sobre " + sobreEEId + "</title></head>\n<body>\n<form method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(http.Request.RawUrl) + "\">\n<div id=\"gxHTMLWrp" + ComponentPrefix + "\">\n");
+            component.componentbind( new Object[] {"", ""});
+            component.componentstart( );
+            component.componentdraw( );
+            http.Response.Write( "</div>\n</form>\n</body>\n</html>\n");
          }
-         http.Response.Write( "<!DOCTYPE html>\n<html>\n<head><meta charset=\"utf-8\"/><title>Sobre " + sobreEEId + "</title></head>\n<body>\n<form method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(http.Request.RawUrl) + "\">\n<div id=\"gxHTMLWrp" + ComponentPrefix + "\">\n");
-         component.componentbind( new Object[] {"", ""});
-         component.componentstart( );
-         component.componentdraw( );
-         http.Response.Write( "</div>\n</form>\n</body>\n</html>\n");
+         finally
+         {
+            /* The page owns the context, so it closes the context's connections. */
+            context.CloseConnections( );
+         }
       }
    }
 }

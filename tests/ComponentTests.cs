@@ -96,11 +96,12 @@ public class ComponentTests
       Assert.Equal(new[] { "1", "2" }, Keys(Rows(Grid(answer))));
    }
 
+   static string PagingBody( string paging, int firstRecord, int eof) => Host.Post<sobreeefacturaelectronicawchost>(HostPage, "1,5",
+      "_EventName=W0002EGRIDPAGING.&W0002GRIDPAGING=" + paging + "&W0002GRID_Rows=2&W0002GRID_nFirstRecordOnPage=" + firstRecord + "&W0002GRID_nEOF=" + eof + "&" + PostedState).Body;
+
    static string[] Paging( string paging, int firstRecord, int eof)
    {
-      Host.Answer answer = Host.Post<sobreeefacturaelectronicawchost>(HostPage, "1,5",
-         "_EventName=W0002EGRIDPAGING.&W0002GRIDPAGING=" + paging + "&W0002GRID_Rows=2&W0002GRID_nFirstRecordOnPage=" + firstRecord + "&W0002GRID_nEOF=" + eof + "&" + PostedState);
-      return System.Text.RegularExpressions.Regex.Matches(answer.Body, "<span id=\"W0002FECABID_\\d+\">(\\d+)</span>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
+      return System.Text.RegularExpressions.Regex.Matches(PagingBody(paging, firstRecord, eof), "<span id=\"W0002FECABID_\\d+\">(\\d+)</span>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
    }
 
    [Fact]
@@ -118,6 +119,7 @@ public class ComponentTests
       Assert.Equal(new[] { "5" }, Paging("NEXT", 4, 1));
       Assert.Equal(new[] { "1", "2" }, Paging("PREV", 0, 0));
       Assert.Equal(new[] { "1", "2" }, Paging("NEXT", 4, 0));
+      Assert.Contains("/qr100.png\">qr100.png</a>", PagingBody("NEXT", 4, 0));
    }
 
    [Fact]

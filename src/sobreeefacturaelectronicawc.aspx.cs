@@ -35,7 +35,7 @@ namespace GeneXus.Programs
                 {
                     if (String.IsNullOrEmpty(GeneXus.Utils.StringUtil.RTrim(context.GetCookie("GX_SESSION_ID"))))
                     {
-                        gxcookieaux = context.SetCookie("GX_SESSION_ID", GeneXus.Encryption.Crypto.Encrypt64( GeneXus.Encryption.Crypto.GetEncryptionKey( ), GeneXus.Encryption.Crypto.GetServerKey( )), "", (DateTime)(DateTime.MinValue), "", (int)(0));
+                        gxcookieaux = context.SetCookie("GX_SESSION_ID", GeneXus.Encryption.Crypto.Encrypt64( GeneXus.Encryption.Crypto.GetEncryptionKey( ), GeneXus.Encryption.Crypto.GetServerKey( )), "", DateTime.MinValue, "", 0);
                     }
                 }
                 GXKey = GeneXus.Encryption.Crypto.Decrypt64( context.GetCookie("GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
                 cmbFEIDDocTipoCFE.addItem("282", "Resguardo (Cont)", 0);
                 if (cmbFEIDDocTipoCFE.ItemCount > 0)
                 {
-                    A4FEIDDocTipoCFE = (short)(NumberUtil.Val(cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim(StringUtil.Str((decimal)(A4FEIDDocTipoCFE), 3, 0))), "."));
+                    A4FEIDDocTipoCFE = (short)(NumberUtil.Val(cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim(StringUtil.Str(A4FEIDDocTipoCFE, 3, 0))), "."));
                     n4FEIDDocTipoCFE = false;
                 }
                 GXCCtl = "FEIDDOCFMAPAGO_" + sGXsfl_12_idx;
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
                 cmbFEIDDocFmaPago.addItem("2", "Crédito", 0);
                 if (cmbFEIDDocFmaPago.ItemCount > 0)
                 {
-                    A12FEIDDocFmaPago = (short)(NumberUtil.Val(cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim(StringUtil.Str((decimal)(A12FEIDDocFmaPago), 1, 0))), "."));
+                    A12FEIDDocFmaPago = (short)(NumberUtil.Val(cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim(StringUtil.Str(A12FEIDDocFmaPago, 1, 0))), "."));
                     n12FEIDDocFmaPago = false;
                 }
                 GXCCtl = "FERECTIPODOCRECEP_" + sGXsfl_12_idx;
@@ -108,7 +108,7 @@ namespace GeneXus.Programs
                 cmbFERECTipoDocRecep.addItem("6", "DNI", 0);
                 if (cmbFERECTipoDocRecep.ItemCount > 0)
                 {
-                    A25FERECTipoDocRecep = (short)(NumberUtil.Val(cmbFERECTipoDocRecep.getValidValue(StringUtil.Trim(StringUtil.Str((decimal)(A25FERECTipoDocRecep), 2, 0))), "."));
+                    A25FERECTipoDocRecep = (short)(NumberUtil.Val(cmbFERECTipoDocRecep.getValidValue(StringUtil.Trim(StringUtil.Str(A25FERECTipoDocRecep, 2, 0))), "."));
                     n25FERECTipoDocRecep = false;
                 }
                 GXCCtl = "FECABESTADOFACTURA_" + sGXsfl_12_idx;

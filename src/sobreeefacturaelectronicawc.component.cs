@@ -17,10 +17,10 @@ namespace GeneXus.Programs
 		{
 			createObjects();
 			initialize();
-			AV7EmpresaId = (long)(Convert.ToInt64(getParm(obj,0)));
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV7EmpresaId), 18, 0)));
-			AV8SobreEEId = (long)(Convert.ToInt64(getParm(obj,1)));
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SobreEEId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8SobreEEId), 10, 0)));
+			AV7EmpresaId = Convert.ToInt64(getParm(obj,0));
+			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7EmpresaId", StringUtil.LTrim( StringUtil.Str( AV7EmpresaId, 18, 0)));
+			AV8SobreEEId = Convert.ToInt64(getParm(obj,1));
+			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SobreEEId", StringUtil.LTrim( StringUtil.Str( AV8SobreEEId, 10, 0)));
 			return  ;
 		}
 
@@ -99,10 +99,10 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				AV7EmpresaId = (long)(Convert.ToInt64(getParm(obj,2)));
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV7EmpresaId), 18, 0)));
-				AV8SobreEEId = (long)(Convert.ToInt64(getParm(obj,3)));
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SobreEEId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8SobreEEId), 10, 0)));
+				AV7EmpresaId = Convert.ToInt64(getParm(obj,2));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7EmpresaId", StringUtil.LTrim( StringUtil.Str( AV7EmpresaId, 18, 0)));
+				AV8SobreEEId = Convert.ToInt64(getParm(obj,3));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SobreEEId", StringUtil.LTrim( StringUtil.Str( AV8SobreEEId, 10, 0)));
 			}
 			wcpOAV7EmpresaId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV7EmpresaId"), ",", "."));
 			wcpOAV8SobreEEId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SobreEEId"), ",", "."));
@@ -128,7 +128,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.Len( sCtrlAV7EmpresaId) > 0 )
 			{
 				AV7EmpresaId = (long)(context.localUtil.CToN( cgiGet( sCtrlAV7EmpresaId), ",", "."));
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV7EmpresaId), 18, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7EmpresaId", StringUtil.LTrim( StringUtil.Str( AV7EmpresaId, 18, 0)));
 			}
 			else
 			{
@@ -138,7 +138,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.Len( sCtrlAV8SobreEEId) > 0 )
 			{
 				AV8SobreEEId = (long)(context.localUtil.CToN( cgiGet( sCtrlAV8SobreEEId), ",", "."));
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SobreEEId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8SobreEEId), 10, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SobreEEId", StringUtil.LTrim( StringUtil.Str( AV8SobreEEId, 10, 0)));
 			}
 			else
 			{
@@ -185,14 +185,14 @@ namespace GeneXus.Programs
 
 		protected void WCParametersSet( )
 		{
-			GxWebStd.gx_hidden_field( context, sPrefix+"AV7EmpresaId_PARM", StringUtil.LTrim( StringUtil.NToC( (decimal)AV7EmpresaId, 18, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"AV7EmpresaId_PARM", StringUtil.LTrim( StringUtil.NToC( AV7EmpresaId, 18, 0, ",", "")));
 			// The _CTRL field is written only when a control is bound, so on the next request a
 			// missing field means "use _PARM".
 			if ( StringUtil.Len( StringUtil.RTrim( sCtrlAV7EmpresaId)) > 0 )
 			{
 				GxWebStd.gx_hidden_field( context, sPrefix+"AV7EmpresaId_CTRL", StringUtil.RTrim( sCtrlAV7EmpresaId));
 			}
-			GxWebStd.gx_hidden_field( context, sPrefix+"AV8SobreEEId_PARM", StringUtil.LTrim( StringUtil.NToC( (decimal)AV8SobreEEId, 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"AV8SobreEEId_PARM", StringUtil.LTrim( StringUtil.NToC( AV8SobreEEId, 10, 0, ",", "")));
 			if ( StringUtil.Len( StringUtil.RTrim( sCtrlAV8SobreEEId)) > 0 )
 			{
 				GxWebStd.gx_hidden_field( context, sPrefix+"AV8SobreEEId_CTRL", StringUtil.RTrim( sCtrlAV8SobreEEId));
@@ -220,7 +220,7 @@ namespace GeneXus.Programs
 			// the posted field sPrefix + "vNAME".
 			if ( StringUtil.StrCmp(StringUtil.Substring( sGXControl, 1, 1), "&") == 0 )
 			{
-				sGXControl = StringUtil.Substring( sGXControl, 2, (short)(StringUtil.Len( sGXControl)-1));
+				sGXControl = StringUtil.Substring( sGXControl, 2, StringUtil.Len( sGXControl)-1);
 			}
 			return cgiGet( sPrefix+"v"+StringUtil.Upper( sGXControl)) ;
 		}
@@ -244,7 +244,7 @@ namespace GeneXus.Programs
 			while ( idxLst <= Form.Jscriptsrc.Count )
 			{
 				context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?202162820119");
-				idxLst = (int)(idxLst+1);
+				idxLst = idxLst+1;
 			}
 		}
 

@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
                      AV7EmpresaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
                      AV8SobreEEId = (long)(NumberUtil.Val( GetNextPar( ), "."));
                      setjustcreated();
-                     componentprepare(new Object[] {(string)sCompPrefix,(string)sSFPrefix,(long)AV7EmpresaId,(long)AV8SobreEEId});
+                     componentprepare(new Object[] {sCompPrefix,sSFPrefix,AV7EmpresaId,AV8SobreEEId});
                      componentstart();
                      context.httpAjaxContext.ajax_rspStartCmp(sPrefix);
                      componentdraw();
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
                   cmbFEIDDocTipoCFE.addItem("282", "Resguardo (Cont)", 0);
                   if ( cmbFEIDDocTipoCFE.ItemCount > 0 )
                   {
-                     A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))), "."));
+                     A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))), "."));
                      n4FEIDDocTipoCFE = false;
                   }
                   GXCCtl = "FEIDDOCFMAPAGO_" + sGXsfl_12_idx;
@@ -219,7 +219,7 @@ namespace GeneXus.Programs {
                   cmbFEIDDocFmaPago.addItem("2", "Crédito", 0);
                   if ( cmbFEIDDocFmaPago.ItemCount > 0 )
                   {
-                     A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0))), "."));
+                     A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 1, 0))), "."));
                      n12FEIDDocFmaPago = false;
                   }
                   GXCCtl = "FERECTIPODOCRECEP_" + sGXsfl_12_idx;
@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
                   cmbFERECTipoDocRecep.addItem("6", "DNI", 0);
                   if ( cmbFERECTipoDocRecep.ItemCount > 0 )
                   {
-                     A25FERECTipoDocRecep = (short)(NumberUtil.Val( cmbFERECTipoDocRecep.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A25FERECTipoDocRecep), 2, 0))), "."));
+                     A25FERECTipoDocRecep = (short)(NumberUtil.Val( cmbFERECTipoDocRecep.getValidValue(StringUtil.Trim( StringUtil.Str( A25FERECTipoDocRecep, 2, 0))), "."));
                      n25FERECTipoDocRecep = false;
                   }
                   GXCCtl = "FECABESTADOFACTURA_" + sGXsfl_12_idx;
@@ -293,9 +293,9 @@ namespace GeneXus.Programs {
                   chkFEFacturaEnUso.CheckedValue = "false";
                   Grid_PageSize12 = (int)(NumberUtil.Val( GetNextPar( ), "."));
                   AV7EmpresaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-                  context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7EmpresaId", StringUtil.LTrimStr( (decimal)(AV7EmpresaId), 18, 0));
+                  context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7EmpresaId", StringUtil.LTrimStr( AV7EmpresaId, 18, 0));
                   AV8SobreEEId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-                  context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SobreEEId", StringUtil.LTrimStr( (decimal)(AV8SobreEEId), 10, 0));
+                  context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SobreEEId", StringUtil.LTrimStr( AV8SobreEEId, 10, 0));
                   edtavDelete_Tooltiptext = GetNextPar( );
                   AV14Delete = GetNextPar( );
                   edtavUpdate_Tooltiptext = GetNextPar( );

@@ -27,13 +27,13 @@ namespace GeneXus.Programs {
 						if ( StringUtil.Len( sEvt) > 0 )
 						{
 							sEvtType = StringUtil.Left( sEvt, 1);
-							sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+							sEvt = StringUtil.Right( sEvt, StringUtil.Len( sEvt)-1);
 							if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
 							{
 								sEvtType = StringUtil.Right( sEvt, 1);
 								if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
 								{
-									sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+									sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-1);
 									if ( StringUtil.StrCmp(sEvt, "RFR") == 0 )
 									{
 										if ( ( StringUtil.Len( sPrefix) != 0 ) && ( nDoneStart == 0 ) )
@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
 								else
 								{
 									sEvtType = StringUtil.Right( sEvt, 4);
-									sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+									sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-4);
 									if ( ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 5), "START") == 0 ) ) || ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 9), "GRID.LOAD") == 0 ) ) || ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 5), "ENTER") == 0 ) ) || ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 6), "CANCEL") == 0 ) ) )
 									{
 										if ( ( StringUtil.Len( sPrefix) != 0 ) && ( nDoneStart == 0 ) )
@@ -118,7 +118,7 @@ namespace GeneXus.Programs {
 											STRUP3N0( ) ;
 										}
 										nGXsfl_12_idx = (short)(NumberUtil.Val( sEvtType, "."));
-										sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_12_idx), 4, 0)), 4, "0");
+										sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( nGXsfl_12_idx, 4, 0)), 4, "0");
 										edtavUpdate_Internalname = sPrefix+"vUPDATE_"+sGXsfl_12_idx;
 										edtavDelete_Internalname = sPrefix+"vDELETE_"+sGXsfl_12_idx;
 										edtEmpresaId_Internalname = sPrefix+"EMPRESAID_"+sGXsfl_12_idx;
@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
 										sEvtType = StringUtil.Right( sEvt, 1);
 										if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
 										{
-											sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+											sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-1);
 											if ( StringUtil.StrCmp(sEvt, "START") == 0 )
 											{
 												if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )

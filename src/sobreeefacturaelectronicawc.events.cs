@@ -251,12 +251,12 @@ namespace GeneXus.Programs {
 
       protected void RenderHtmlCloseForm3N2( )
       {
-         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_GXsfl_12", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Grid), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV7EmpresaId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV7EmpresaId), 18, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV8SobreEEId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV8SobreEEId), 10, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nEOF), 1, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_GXsfl_12", StringUtil.LTrim( StringUtil.NToC( nRC_Grid, 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV7EmpresaId", StringUtil.LTrim( StringUtil.NToC( wcpOAV7EmpresaId, 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV8SobreEEId", StringUtil.LTrim( StringUtil.NToC( wcpOAV8SobreEEId, 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( GRID_nFirstRecordOnPage, 15, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( GRID_nEOF, 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"GRID_Rows", StringUtil.LTrim( StringUtil.NToC( subGrid_Rows, 4, 0, ",", "")));
          include_jscripts( ) ;
          if ( StringUtil.Len( sPrefix) == 0 )
          {
@@ -292,49 +292,49 @@ namespace GeneXus.Programs {
          }
          GridRow.AddColumnProperties("bitmap", edtavUpdate_Internalname, (String.IsNullOrEmpty(StringUtil.RTrim( AV13Update)) ? AV18Update_GXI : AV13Update), null, edtavUpdate_Link, edtavUpdate_Tooltiptext);
          GridRow.AddColumnProperties("bitmap", edtavDelete_Internalname, (String.IsNullOrEmpty(StringUtil.RTrim( AV14Delete)) ? AV19Delete_GXI : AV14Delete), null, edtavDelete_Link, edtavDelete_Tooltiptext);
-         GridRow.AddColumnProperties("edit", edtEmpresaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1EmpresaId), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtEmpresaId_Internalname, StringUtil.LTrim( StringUtil.NToC( A1EmpresaId, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFEFechaAlta_Internalname, context.localUtil.DToC( A2FEFechaAlta, 2, "/"));
-         GridRow.AddColumnProperties("edit", edtFECabId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3FECabId), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("combobox", cmbFEIDDocTipoCFE_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)), cmbFEIDDocTipoCFE.getDescription( StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))));
+         GridRow.AddColumnProperties("edit", edtFECabId_Internalname, StringUtil.LTrim( StringUtil.NToC( A3FECabId, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("combobox", cmbFEIDDocTipoCFE_Internalname, StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)), cmbFEIDDocTipoCFE.getDescription( StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))));
          GridRow.AddColumnProperties("edit", edtFEIDDocSerie_Internalname, StringUtil.RTrim( A5FEIDDocSerie));
-         GridRow.AddColumnProperties("edit", edtFEIDDocNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A6FEIDDocNro), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDocNro_Internalname, StringUtil.LTrim( StringUtil.NToC( A6FEIDDocNro, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFEIDDocFchEmis_Internalname, context.localUtil.DToC( A7FEIDDocFchEmis, 2, "/"));
-         GridRow.AddColumnProperties("edit", edtFEIDDocMntBruto_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A11FEIDDocMntBruto), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("combobox", cmbFEIDDocFmaPago_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 3, 0)), cmbFEIDDocFmaPago.getDescription( StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 3, 0))));
+         GridRow.AddColumnProperties("edit", edtFEIDDocMntBruto_Internalname, StringUtil.LTrim( StringUtil.NToC( A11FEIDDocMntBruto, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("combobox", cmbFEIDDocFmaPago_Internalname, StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 3, 0)), cmbFEIDDocFmaPago.getDescription( StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 3, 0))));
          GridRow.AddColumnProperties("edit", edtFEIDDocFchVenc_Internalname, context.localUtil.DToC( A13FEIDDocFchVenc, 2, "/"));
-         GridRow.AddColumnProperties("combobox", cmbFERECTipoDocRecep_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A25FERECTipoDocRecep), 3, 0)), cmbFERECTipoDocRecep.getDescription( StringUtil.Trim( StringUtil.Str( (decimal)(A25FERECTipoDocRecep), 3, 0))));
+         GridRow.AddColumnProperties("combobox", cmbFERECTipoDocRecep_Internalname, StringUtil.Trim( StringUtil.Str( A25FERECTipoDocRecep, 3, 0)), cmbFERECTipoDocRecep.getDescription( StringUtil.Trim( StringUtil.Str( A25FERECTipoDocRecep, 3, 0))));
          GridRow.AddColumnProperties("edit", edtFERECCodPaisRecep_Internalname, StringUtil.RTrim( A26FERECCodPaisRecep));
          GridRow.AddColumnProperties("edit", edtFERECDocRecep_Internalname, StringUtil.RTrim( A27FERECDocRecep));
          GridRow.AddColumnProperties("edit", edtFERECRznSocRecep_Internalname, StringUtil.RTrim( A28FERECRznSocRecep));
          GridRow.AddColumnProperties("edit", edtFETOTMntPagar_Internalname, StringUtil.LTrim( StringUtil.NToC( A55FETOTMntPagar, 18, 2, ",", ".")));
          GridRow.AddColumnProperties("combobox", cmbFECabEstadoFactura_Internalname, StringUtil.RTrim( A103FECabEstadoFactura), cmbFECabEstadoFactura.getDescription( StringUtil.RTrim( A103FECabEstadoFactura)));
-         GridRow.AddColumnProperties("edit", edtFECabAptaResumen_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A224FECabAptaResumen), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFECabSuperaTope_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A225FECabSuperaTope), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECabAptaResumen_Internalname, StringUtil.LTrim( StringUtil.NToC( A224FECabAptaResumen, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECabSuperaTope_Internalname, StringUtil.LTrim( StringUtil.NToC( A225FECabSuperaTope, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFEError_Internalname, StringUtil.RTrim( A154FEError));
          GridRow.AddColumnProperties("edit", edtFECorreoReceptor_Internalname, StringUtil.RTrim( A180FECorreoReceptor));
          GridRow.AddColumnProperties("edit", edtFEHash_Internalname, StringUtil.RTrim( A231FEHash));
          GridRow.AddColumnProperties("combobox", cmbFEEstadoEntreEmpresas_Internalname, StringUtil.RTrim( A232FEEstadoEntreEmpresas), cmbFEEstadoEntreEmpresas.getDescription( StringUtil.RTrim( A232FEEstadoEntreEmpresas)));
-         GridRow.AddColumnProperties("edit", edtSobreEEId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A236SobreEEId), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtSobreEEId_Internalname, StringUtil.LTrim( StringUtil.NToC( A236SobreEEId, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFEQRLink_Internalname, StringUtil.RTrim( A259FEQRLink));
          GridRow.AddColumnProperties("edit", edtFERECPaisRecep_Internalname, StringUtil.RTrim( A296FERECPaisRecep));
          GridRow.AddColumnProperties("edit", edtFERECLugarDestEnt_Internalname, StringUtil.RTrim( A297FERECLugarDestEnt));
          GridRow.AddColumnProperties("edit", edtFERECCompraId_Internalname, StringUtil.RTrim( A298FERECCompraId));
-         GridRow.AddColumnProperties("edit", edtFEFacturaEsExterna_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A310FEFacturaEsExterna), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEFacturaEsExterna_Internalname, StringUtil.LTrim( StringUtil.NToC( A310FEFacturaEsExterna, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFEIDDocClauVenta_Internalname, StringUtil.RTrim( A311FEIDDocClauVenta));
-         GridRow.AddColumnProperties("edit", edtFEIDDocModVenta_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A312FEIDDocModVenta), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFEIDDocViaTransp_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A313FEIDDocViaTransp), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDocModVenta_Internalname, StringUtil.LTrim( StringUtil.NToC( A312FEIDDocModVenta, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDocViaTransp_Internalname, StringUtil.LTrim( StringUtil.NToC( A313FEIDDocViaTransp, 18, 0, ",", "")));
          GridRow.AddColumnProperties("blob", edtFEQRImage_Internalname, A314FEQRImage, edtFEQRImage_Filename+"."+edtFEQRImage_Filetype);
          GridRow.AddColumnProperties("edit", edtFEQRImageName_Internalname, StringUtil.RTrim( A315FEQRImageName));
          GridRow.AddColumnProperties("edit", edtFEQRImageType_Internalname, StringUtil.RTrim( A316FEQRImageType));
          GridRow.AddColumnProperties("edit", edtFEFacturaIdUnico_Internalname, StringUtil.RTrim( A321FEFacturaIdUnico));
-         GridRow.AddColumnProperties("edit", edtFEFacturaSincronizada_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A324FEFacturaSincronizada), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFENroOrdId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A340FENroOrdId), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFENroOrdIdEE_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A341FENroOrdIdEE), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEFacturaSincronizada_Internalname, StringUtil.LTrim( StringUtil.NToC( A324FEFacturaSincronizada, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFENroOrdId_Internalname, StringUtil.LTrim( StringUtil.NToC( A340FENroOrdId, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFENroOrdIdEE_Internalname, StringUtil.LTrim( StringUtil.NToC( A341FENroOrdIdEE, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFEFinInterfase_Internalname, StringUtil.RTrim( A344FEFinInterfase));
          GridRow.AddColumnProperties("edit", edtFEIDUnico_Internalname, StringUtil.RTrim( A378FEIDUnico));
          GridRow.AddColumnProperties("checkbox", chkFERespuestaConfirmada_Internalname, StringUtil.BoolToStr( A384FERespuestaConfirmada));
-         GridRow.AddColumnProperties("edit", edtFECFRucEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A403FECFRucEmisor), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFECFTipoDocMdte_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A404FECFTipoDocMdte), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECFRucEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( A403FECFRucEmisor, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECFTipoDocMdte_Internalname, StringUtil.LTrim( StringUtil.NToC( A404FECFTipoDocMdte, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFECFPais_Internalname, StringUtil.RTrim( A405FECFPais));
          GridRow.AddColumnProperties("edit", edtFECFDocMdte_Internalname, StringUtil.RTrim( A406FECFDocMdte));
          GridRow.AddColumnProperties("edit", edtFECFNombreMdte_Internalname, StringUtil.RTrim( A407FECFNombreMdte));
@@ -346,32 +346,32 @@ namespace GeneXus.Programs {
          GridRow.AddColumnProperties("edit", edtFETOTMntTotCredFisc_Internalname, StringUtil.LTrim( StringUtil.NToC( A433FETOTMntTotCredFisc, 18, 2, ",", ".")));
          GridRow.AddColumnProperties("edit", edtFECorreoReceptorPDF_Internalname, StringUtil.RTrim( A426FECorreoReceptorPDF));
          GridRow.AddColumnProperties("checkbox", chkFECorreoReceptorPDFEnviado_Internalname, StringUtil.BoolToStr( A427FECorreoReceptorPDFEnviado));
-         GridRow.AddColumnProperties("edit", edtFECorreoReceptorMailMensajeID_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A428FECorreoReceptorMailMensajeID), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFEFacturaSincornizadaInstalaci_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A493FEFacturaSincornizadaInstalaci), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECorreoReceptorMailMensajeID_Internalname, StringUtil.LTrim( StringUtil.NToC( A428FECorreoReceptorMailMensajeID, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEFacturaSincornizadaInstalaci_Internalname, StringUtil.LTrim( StringUtil.NToC( A493FEFacturaSincornizadaInstalaci, 18, 0, ",", "")));
          GridRow.AddColumnProperties("checkbox", chkFECompSolucionado_Internalname, StringUtil.BoolToStr( A494FECompSolucionado));
-         GridRow.AddColumnProperties("edit", edtFEIDDocOriginalTipoCFE_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A495FEIDDocOriginalTipoCFE), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDocOriginalTipoCFE_Internalname, StringUtil.LTrim( StringUtil.NToC( A495FEIDDocOriginalTipoCFE, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFEIDDocOriginalSerie_Internalname, StringUtil.RTrim( A496FEIDDocOriginalSerie));
-         GridRow.AddColumnProperties("edit", edtFEIDDocOriginalNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A497FEIDDocOriginalNro), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFECARUCEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A500FECARUCEmisor), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFECATipoDocMdte_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A501FECATipoDocMdte), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDocOriginalNro_Internalname, StringUtil.LTrim( StringUtil.NToC( A497FEIDDocOriginalNro, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECARUCEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( A500FECARUCEmisor, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECATipoDocMdte_Internalname, StringUtil.LTrim( StringUtil.NToC( A501FECATipoDocMdte, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFECAPais_Internalname, StringUtil.RTrim( A502FECAPais));
          GridRow.AddColumnProperties("edit", edtFECADocMdte_Internalname, StringUtil.RTrim( A503FECADocMdte));
          GridRow.AddColumnProperties("edit", edtFECANombreMdte_Internalname, StringUtil.RTrim( A504FECANombreMdte));
-         GridRow.AddColumnProperties("edit", edtFECAEncriptada_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A505FECAEncriptada), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECAEncriptada_Internalname, StringUtil.LTrim( StringUtil.NToC( A505FECAEncriptada, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFECertificadoThumbPrint_Internalname, StringUtil.RTrim( A512FECertificadoThumbPrint));
          GridRow.AddColumnProperties("checkbox", chkFEFacturaEnUso_Internalname, StringUtil.BoolToStr( A513FEFacturaEnUso));
-         GridRow.AddColumnProperties("edit", edtFEIDDOCIndIVAalDiaType_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A516FEIDDOCIndIVAalDiaType), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFEIDDOCSecProf_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A517FEIDDOCSecProf), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFEIDDOCIndPagCta3ros_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A518FEIDDOCIndPagCta3ros), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFEIDDOCIndCobPropia_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A519FEIDDOCIndCobPropia), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFEIDDOCIndPropiedadType_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A520FEIDDOCIndPropiedadType), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFEIDDOCTipoDocProp_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A521FEIDDOCTipoDocProp), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDOCIndIVAalDiaType_Internalname, StringUtil.LTrim( StringUtil.NToC( A516FEIDDOCIndIVAalDiaType, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDOCSecProf_Internalname, StringUtil.LTrim( StringUtil.NToC( A517FEIDDOCSecProf, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDOCIndPagCta3ros_Internalname, StringUtil.LTrim( StringUtil.NToC( A518FEIDDOCIndPagCta3ros, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDOCIndCobPropia_Internalname, StringUtil.LTrim( StringUtil.NToC( A519FEIDDOCIndCobPropia, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDOCIndPropiedadType_Internalname, StringUtil.LTrim( StringUtil.NToC( A520FEIDDOCIndPropiedadType, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFEIDDOCTipoDocProp_Internalname, StringUtil.LTrim( StringUtil.NToC( A521FEIDDOCTipoDocProp, 18, 0, ",", "")));
          GridRow.AddColumnProperties("edit", edtFEIDDOCCodPaisProp_Internalname, StringUtil.RTrim( A522FEIDDOCCodPaisProp));
          GridRow.AddColumnProperties("edit", edtFEIDDOCDocProp_Internalname, StringUtil.RTrim( A523FEIDDOCDocProp));
          GridRow.AddColumnProperties("edit", edtFEIDDOCDocPropExt_Internalname, StringUtil.RTrim( A524FEIDDOCDocPropExt));
          GridRow.AddColumnProperties("edit", edtFEIDDOCRznSocType_Internalname, StringUtil.RTrim( A525FEIDDOCRznSocType));
-         GridRow.AddColumnProperties("edit", edtFECAEEspecial_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A527FECAEEspecial), 18, 0, ",", "")));
-         GridRow.AddColumnProperties("edit", edtFECAECausalCAEEsp_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A528FECAECausalCAEEsp), 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECAEEspecial_Internalname, StringUtil.LTrim( StringUtil.NToC( A527FECAEEspecial, 18, 0, ",", "")));
+         GridRow.AddColumnProperties("edit", edtFECAECausalCAEEsp_Internalname, StringUtil.LTrim( StringUtil.NToC( A528FECAECausalCAEEsp, 18, 0, ",", "")));
          GridContainer.AddRow(GridRow);
       }
 
@@ -379,11 +379,11 @@ namespace GeneXus.Programs {
       {
          if ( subGrid_Rows > 0 )
          {
-            return subGrid_Rows*1 ;
+            return subGrid_Rows ;
          }
          else
          {
-            return (int)(-1) ;
+            return -1 ;
          }
       }
 
@@ -406,7 +406,7 @@ namespace GeneXus.Programs {
       {
          if ( GRID_nEOF == 0 )
          {
-            GRID_nFirstRecordOnPage = (long)(GRID_nFirstRecordOnPage+subGrid_Recordsperpage( ));
+            GRID_nFirstRecordOnPage = GRID_nFirstRecordOnPage+subGrid_Recordsperpage( );
          }
          return (short)(((GRID_nEOF==0) ? 0 : 2)) ;
       }
@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
       {
          if ( GRID_nFirstRecordOnPage >= subGrid_Recordsperpage( ) )
          {
-            GRID_nFirstRecordOnPage = (long)(GRID_nFirstRecordOnPage-subGrid_Recordsperpage( ));
+            GRID_nFirstRecordOnPage = GRID_nFirstRecordOnPage-subGrid_Recordsperpage( );
          }
          else
          {
@@ -429,13 +429,13 @@ namespace GeneXus.Programs {
          GRID_nRecordCount = subGrid_Recordcount( );
          if ( GRID_nRecordCount > subGrid_Recordsperpage( ) )
          {
-            if ( ((int)((GRID_nRecordCount) % (subGrid_Recordsperpage( )))) == 0 )
+            if ( GRID_nRecordCount % subGrid_Recordsperpage( ) == 0 )
             {
-               GRID_nFirstRecordOnPage = (long)(GRID_nRecordCount-subGrid_Recordsperpage( ));
+               GRID_nFirstRecordOnPage = GRID_nRecordCount-subGrid_Recordsperpage( );
             }
             else
             {
-               GRID_nFirstRecordOnPage = (long)(GRID_nRecordCount-((int)((GRID_nRecordCount) % (subGrid_Recordsperpage( )))));
+               GRID_nFirstRecordOnPage = GRID_nRecordCount-GRID_nRecordCount % subGrid_Recordsperpage( );
             }
          }
          else
@@ -466,7 +466,7 @@ namespace GeneXus.Programs {
          {
             sendrow_122( ) ;
             nGXsfl_12_idx = (short)(nGXsfl_12_idx+1);
-            sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_12_idx), 4, 0), 4, "0");
+            sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_12_idx, 4, 0), 4, "0");
             /* Control names of the next row */
             edtavUpdate_Internalname = sPrefix+"vUPDATE_"+sGXsfl_12_idx;
             edtavDelete_Internalname = sPrefix+"vDELETE_"+sGXsfl_12_idx;
@@ -551,7 +551,7 @@ namespace GeneXus.Programs {
             edtFECAEEspecial_Internalname = sPrefix+"FECAEESPECIAL_"+sGXsfl_12_idx;
             edtFECAECausalCAEEsp_Internalname = sPrefix+"FECAECAUSALCAEESP_"+sGXsfl_12_idx;
          }
-         GRID_nCurrentRecord = (long)(GRID_nCurrentRecord+1);
+         GRID_nCurrentRecord = GRID_nCurrentRecord+1;
       }
 
       protected void E113N2( )
@@ -564,7 +564,7 @@ namespace GeneXus.Programs {
          AV11TrnContext.TransactionName = "FacturaElectronica";
          AV12TrnContextAtt = new SdtTransactionContext_Attribute(context);
          AV12TrnContextAtt.AttributeName = "SobreEEId";
-         AV12TrnContextAtt.AttributeValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV8SobreEEId), 10, 0));
+         AV12TrnContextAtt.AttributeValue = StringUtil.Trim( StringUtil.Str( AV8SobreEEId, 10, 0));
          AV11TrnContext.Attributes.Add(AV12TrnContextAtt);
          AV9Session.Set("TrnContext", AV11TrnContext.ToXml( ));
          context.wjLoc = formatLink("facturaelectronica.aspx") + "?" + UrlEncode(StringUtil.RTrim("INS")) + "," + UrlEncode("" +AV7EmpresaId) + "," + UrlEncode(DateTimeUtil.FormatDateParm(DateTime.MinValue)) + "," + UrlEncode("" +0);

@@ -850,7 +850,7 @@ namespace GeneXus.Programs {
          {
             sendrow_122( ) ;
             nGXsfl_12_idx = (short)(((subGrid_Islastpage==1)&&(nGXsfl_12_idx+1>subGrid_Recordsperpage( )) ? 1 : nGXsfl_12_idx+1)) ;
-            sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_12_idx), 4, 0), 4, "0") ;
+            sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_12_idx, 4, 0), 4, "0") ;
             edtavUpdate_Internalname = sPrefix+"vUPDATE_"+sGXsfl_12_idx ;
             edtavDelete_Internalname = sPrefix+"vDELETE_"+sGXsfl_12_idx ;
             edtEmpresaId_Internalname = sPrefix+"EMPRESAID_"+sGXsfl_12_idx ;

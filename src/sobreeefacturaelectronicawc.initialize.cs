@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
 			A232FEEstadoEntreEmpresas = "";
 			// DateTime.MinValue is the empty date for this field and for every date buffer below.
 			// It equals default(DateTime), so the explicit value changes nothing at runtime.
-			A2FEFechaAlta = (DateTime)(DateTime.MinValue);
+			A2FEFechaAlta = DateTime.MinValue;
 			sDynURL = "";
 			FormProcess = "";
 			GX_FocusControl = "";

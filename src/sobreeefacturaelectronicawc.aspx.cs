@@ -27,13 +27,13 @@ namespace GeneXus.Programs
         {
             if (nDonePA == 0)
             {
-                if (GeneXus.Utils.StringUtil.Len(sPrefix) != 0)
+                if (StringUtil.Len(sPrefix) != 0)
                 {
                     initialize_properties() ;
                 }
-                if (GeneXus.Utils.StringUtil.Len(sPrefix) == 0)
+                if (StringUtil.Len(sPrefix) == 0)
                 {
-                    if (String.IsNullOrEmpty(GeneXus.Utils.StringUtil.RTrim(context.GetCookie("GX_SESSION_ID"))))
+                    if (String.IsNullOrEmpty(StringUtil.RTrim(context.GetCookie("GX_SESSION_ID"))))
                     {
                         gxcookieaux = context.SetCookie("GX_SESSION_ID", GeneXus.Encryption.Crypto.Encrypt64( GeneXus.Encryption.Crypto.GetEncryptionKey( ), GeneXus.Encryption.Crypto.GetServerKey( )), "", DateTime.MinValue, "", 0);
                     }
